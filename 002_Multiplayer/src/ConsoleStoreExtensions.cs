@@ -15,9 +15,9 @@ public class ConsoleStoreExtensions : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr num = default(IntPtr);
         IntPtr* ptr = null;
-        // Dispatches virtually on the runtime class with no arguments. num carries any native
-        // exception out.
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExtension_Public_Virtual_Final_New_T_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+        // Dispatches virtually on the runtime class with no arguments, through the method inflated
+        // for T. num carries any native exception out.
+        IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoStoreGeneric_GetExtension_Public_Virtual_Final_New_T_0<T>.Pointer), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
         Il2CppException.RaiseExceptionIfNecessary(num);
         // il2cpp_runtime_invoke returns value types boxed; the final flag tells the conversion to
         // expect that.

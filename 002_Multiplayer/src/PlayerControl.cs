@@ -505,4 +505,61 @@ public partial class PlayerControl : InnerNet.InnerNetObject
 	private static readonly IntPtr NativeMethodInfoPtr_UpdatePlatformIcon_Public_Void_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+	/// <summary>
+	/// Resolves the native class and each method that a wrapper calls. The image holds no token for
+	/// this class here, so the methods are found by name and signature.
+	/// </summary>
+	static PlayerControl()
+	{
+		Il2CppClassPointerStore<PlayerControl>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "PlayerControl");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr);
+		PlayerControl.NativeMethodInfoPtr_RpcUsePlatform_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "RpcUsePlatform", "System.Void");
+		PlayerControl.NativeMethodInfoPtr_RpcSyncSettings_Public_Void_GameOptionsData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "RpcSyncSettings", "System.Void", "GameOptionsData");
+		PlayerControl.NativeMethodInfoPtr_RpcSetInfected_Public_Void_ArrayOf_PlayerInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "RpcSetInfected", "System.Void", "GameData.PlayerInfo[]");
+		PlayerControl.NativeMethodInfoPtr_CmdCheckName_Public_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "CmdCheckName", "System.Void", "System.String");
+		PlayerControl.NativeMethodInfoPtr_RpcSetName_Public_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "RpcSetName", "System.Void", "System.String");
+		PlayerControl.NativeMethodInfoPtr_RpcSendChat_Public_Boolean_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "RpcSendChat", "System.Boolean", "System.String");
+		PlayerControl.NativeMethodInfoPtr_RpcSendQuickChat_Public_Boolean_String_QuickChatNetData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "RpcSendQuickChat", "System.Boolean", "System.String", "QuickChatNetData");
+		PlayerControl.NativeMethodInfoPtr_CmdReportDeadBody_Public_Void_PlayerInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "CmdReportDeadBody", "System.Void", "GameData.PlayerInfo");
+		PlayerControl.NativeMethodInfoPtr_RpcStartMeeting_Public_Void_PlayerInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "RpcStartMeeting", "System.Void", "GameData.PlayerInfo");
+		PlayerControl.NativeMethodInfoPtr_RpcMurderPlayer_Public_Void_PlayerControl_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "RpcMurderPlayer", "System.Void", "PlayerControl");
+		PlayerControl.NativeMethodInfoPtr_get_CanMove_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "get_CanMove", "System.Boolean");
+		PlayerControl.NativeMethodInfoPtr_get_Data_Public_PlayerInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "get_Data", "GameData.PlayerInfo");
+		PlayerControl.NativeMethodInfoPtr_get_MyRend_Public_SpriteRenderer_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "get_MyRend", "UnityEngine.SpriteRenderer");
+		PlayerControl.NativeMethodInfoPtr_get_MyAnim_Public_SpriteAnim_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "get_MyAnim", "PowerTools.SpriteAnim");
+		PlayerControl.NativeMethodInfoPtr_get_Visible_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "get_Visible", "System.Boolean");
+		PlayerControl.NativeMethodInfoPtr_Awake_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "Awake", "System.Void");
+		PlayerControl.NativeMethodInfoPtr_Start_Private_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "Start", "System.Collections.IEnumerator");
+		PlayerControl.NativeMethodInfoPtr_ClientInitialize_Private_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "ClientInitialize", "System.Collections.IEnumerator");
+		PlayerControl.NativeMethodInfoPtr_OnDestroy_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "OnDestroy", "System.Void");
+		PlayerControl.NativeMethodInfoPtr_FixedUpdate_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "FixedUpdate", "System.Void");
+		PlayerControl.NativeMethodInfoPtr_UseClosest_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "UseClosest", "System.Void");
+		PlayerControl.NativeMethodInfoPtr_ReportClosest_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "ReportClosest", "System.Void");
+		PlayerControl.NativeMethodInfoPtr_PlayStepSound_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "PlayStepSound", "System.Void");
+		PlayerControl.NativeMethodInfoPtr_GetTruePosition_Public_Vector2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "GetTruePosition", "UnityEngine.Vector2");
+		PlayerControl.NativeMethodInfoPtr_FindClosestTarget_Private_PlayerControl_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "FindClosestTarget", "PlayerControl");
+		PlayerControl.NativeMethodInfoPtr_SetTasks_Public_Void_List_1_TaskInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "SetTasks", "System.Void", "System.Collections.Generic.List<GameData.TaskInfo>");
+		PlayerControl.NativeMethodInfoPtr_CoSetTasks_Private_IEnumerator_List_1_TaskInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "CoSetTasks", "System.Collections.IEnumerator", "System.Collections.Generic.List<GameData.TaskInfo>");
+		PlayerControl.NativeMethodInfoPtr_RemoveTask_Public_Void_PlayerTask_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "RemoveTask", "System.Void", "PlayerTask");
+		PlayerControl.NativeMethodInfoPtr_ClearTasks_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "ClearTasks", "System.Void");
+		PlayerControl.NativeMethodInfoPtr_RemoveInfected_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "RemoveInfected", "System.Void");
+		PlayerControl.NativeMethodInfoPtr_Revive_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "Revive", "System.Void");
+		PlayerControl.NativeMethodInfoPtr_SetInfected_Private_Void_ArrayOf_Byte_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "SetInfected", "System.Void", "System.Byte[]");
+		PlayerControl.NativeMethodInfoPtr_Exiled_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "Exiled", "System.Void");
+		PlayerControl.NativeMethodInfoPtr_CheckName_Public_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "CheckName", "System.Void", "System.String");
+		PlayerControl.NativeMethodInfoPtr_SetSkinImage_Public_Static_Void_SkinData_SpriteRenderer_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "SetSkinImage", "System.Void", "SkinData", "UnityEngine.SpriteRenderer");
+		PlayerControl.NativeMethodInfoPtr_ReportDeadBody_Private_Void_PlayerInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "ReportDeadBody", "System.Void", "GameData.PlayerInfo");
+		PlayerControl.NativeMethodInfoPtr_CoStartMeeting_Public_IEnumerator_PlayerInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "CoStartMeeting", "System.Collections.IEnumerator", "GameData.PlayerInfo");
+		PlayerControl.NativeMethodInfoPtr_MurderPlayer_Public_Void_PlayerControl_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "MurderPlayer", "System.Void", "PlayerControl");
+		PlayerControl.NativeMethodInfoPtr_SetPlayerMaterialColors_Public_Void_Renderer_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "SetPlayerMaterialColors", "System.Void", "UnityEngine.Renderer");
+		PlayerControl.NativeMethodInfoPtr_HideCursorTemporarily_Public_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "HideCursorTemporarily", "System.Void");
+		PlayerControl.NativeMethodInfoPtr_SetAppearanceFromSaveData_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "SetAppearanceFromSaveData", "System.Void");
+		PlayerControl.NativeMethodInfoPtr_UpdatePlatformIcon_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "UpdatePlatformIcon", "System.Void");
+		PlayerControl.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, ".ctor", "System.Void");
+	}
+
+	public PlayerControl(IntPtr pointer) : base(pointer)
+	{
+	}
 }

@@ -8,6 +8,8 @@ public partial class ProgressTracker : MonoBehaviour
 {
     public MeshRenderer TileParent;
     public float curValue;
+    public int Vents;
+    public int FastResult;
 
     /// <summary>
     /// Il2CppInterop needs this pointer constructor to wrap the native object.

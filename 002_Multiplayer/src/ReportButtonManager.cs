@@ -5,6 +5,10 @@ using System;
 public partial class ReportButtonManager : MonoBehaviour
 {
     public SpriteRenderer renderer;
+    public bool CanReport;
+    public Sprite ReportButtonSprite;
+    public Sprite ReportButtonNotOkSprite;
+    public Sprite DisabledReportButtonSprite;
     /// <summary>
     /// A true argument picks the sprite from CanReport; false always shows the disabled sprite.
     /// </summary>

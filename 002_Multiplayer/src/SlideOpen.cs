@@ -41,6 +41,14 @@ public partial class SlideOpen : MonoBehaviour
 		yield break;
 	}
 
+	/// <summary>
+	/// Puts the panel at that position.
+	/// </summary>
+	public void SetPositionVector(Vector3 position)
+	{
+		this.transform.localPosition = position;
+	}
+
 	public float duration;
 
 	public Vector3 closedPosition;

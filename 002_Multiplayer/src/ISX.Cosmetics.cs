@@ -1,0 +1,4 @@
+// ProgressTracker names this namespace in a using; it holds nothing the parts call.
+namespace ISX.Cosmetics
+{
+}

@@ -1,0 +1,11 @@
+using System;
+
+namespace InnerNet
+{
+	public class InnerNetObject : UnityEngine.MonoBehaviour
+	{
+		public InnerNetObject(IntPtr pointer) : base(pointer)
+		{
+		}
+	}
+}

@@ -1,0 +1,8 @@
+using System;
+
+public class NormalPlayerTask : PlayerTask
+{
+	public NormalPlayerTask(IntPtr pointer) : base(pointer)
+	{
+	}
+}

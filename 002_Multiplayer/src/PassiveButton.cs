@@ -1,0 +1,8 @@
+using System;
+
+public class PassiveButton : UnityEngine.MonoBehaviour
+{
+	public PassiveButton(IntPtr pointer) : base(pointer)
+	{
+	}
+}

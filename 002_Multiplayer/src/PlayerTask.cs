@@ -1,0 +1,8 @@
+using System;
+
+public class PlayerTask : UnityEngine.MonoBehaviour
+{
+	public PlayerTask(IntPtr pointer) : base(pointer)
+	{
+	}
+}

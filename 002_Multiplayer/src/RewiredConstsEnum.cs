@@ -1,0 +1,6 @@
+public static class RewiredConstsEnum
+{
+	public enum Action
+	{
+	}
+}

@@ -1,0 +1,8 @@
+using System;
+
+public class SceneChanger : UnityEngine.MonoBehaviour
+{
+	public SceneChanger(IntPtr pointer) : base(pointer)
+	{
+	}
+}

@@ -1,0 +1,8 @@
+using System;
+
+public class TextTranslatorTMP : UnityEngine.MonoBehaviour
+{
+	public TextTranslatorTMP(IntPtr pointer) : base(pointer)
+	{
+	}
+}

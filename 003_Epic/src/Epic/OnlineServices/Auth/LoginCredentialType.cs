@@ -1,0 +1,6 @@
+namespace Epic.OnlineServices.Auth
+{
+	public enum LoginCredentialType
+	{
+	}
+}

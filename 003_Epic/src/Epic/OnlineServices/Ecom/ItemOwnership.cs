@@ -1,0 +1,11 @@
+using System;
+
+namespace Epic.OnlineServices.Ecom
+{
+	public class ItemOwnership : Il2CppSystem.Object
+	{
+		public ItemOwnership(IntPtr pointer) : base(pointer)
+		{
+		}
+	}
+}

@@ -1,0 +1,6 @@
+namespace Epic.OnlineServices.ProgressionSnapshot
+{
+	public struct DeleteSnapshotCallbackInfoInternal
+	{
+	}
+}

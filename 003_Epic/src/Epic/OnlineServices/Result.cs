@@ -1,0 +1,6 @@
+namespace Epic.OnlineServices
+{
+	public enum Result
+	{
+	}
+}

@@ -1,0 +1,11 @@
+using System;
+
+namespace Hazel
+{
+	public class ObjectPool<T> : Il2CppSystem.Object
+	{
+		public ObjectPool(IntPtr pointer) : base(pointer)
+		{
+		}
+	}
+}

@@ -1,0 +1,6 @@
+namespace Hazel
+{
+	public enum SendOption : byte
+	{
+	}
+}
