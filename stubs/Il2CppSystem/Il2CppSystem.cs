@@ -1,11 +1,13 @@
 // Stand-in for Il2CppSystem, the runtime's class library as the proxies see it: wrappers of native
 // objects with the members the four parts call.
 using System;
+using System.Runtime.InteropServices;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Runtime;
 
 namespace Il2CppSystem
 {
+    [StructLayout(LayoutKind.Sequential)]
     public class Object : Il2CppObjectBase
     {
         public Object(IntPtr pointer) : base(pointer)
@@ -13,6 +15,7 @@ namespace Il2CppSystem
         }
     }
 
+    [StructLayout(LayoutKind.Sequential)]
     public class ValueType : Object
     {
         public ValueType(IntPtr pointer) : base(pointer)
