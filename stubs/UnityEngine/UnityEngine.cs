@@ -263,7 +263,7 @@ namespace UnityEngine.Purchasing.Extension
 namespace TMPro
 {
     /// <summary>Stand-in for TextMeshPro's text component.</summary>
-    public class TextMeshPro : UnityEngine.Renderer
+    public class TextMeshPro : UnityEngine.MonoBehaviour
     {
         public TextMeshPro(IntPtr pointer) : base(pointer)
         {
