@@ -65,7 +65,6 @@ namespace UnhollowerBaseLib
         /// <summary>Turns a returned pointer into T: a proxy wrapper (null for zero), a string, or a value.</summary>
         public static T PointerToValueGeneric<T>(IntPtr objectPointer, bool isFieldPointer, bool valueTypeWouldBeBoxed)
         {
-            if (isFieldPointer && !typeof(T).IsValueType) objectPointer = *(IntPtr*)objectPointer;
             if (typeof(T) == typeof(string)) return (T)(object)Il2CppStringToManaged(objectPointer);
             if (!typeof(T).IsValueType) return objectPointer == IntPtr.Zero ? default : (T)Activator.CreateInstance(typeof(T), objectPointer);
             if (valueTypeWouldBeBoxed) objectPointer = il2cpp_object_unbox(objectPointer);

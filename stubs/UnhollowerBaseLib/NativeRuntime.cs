@@ -162,33 +162,24 @@ namespace UnhollowerBaseLib.Runtime
             if (bytes != null) Marshal.Copy(bytes, 0, (IntPtr)value, bytes.Length);
         }
 
-        internal static IntPtr TypeOf(IntPtr klass)
+        // One native object a handle (a class's type, a method's MethodInfo), and the way back.
+        private static IntPtr ObjectFor(IntPtr handle, Dictionary<IntPtr, IntPtr> objects, Dictionary<IntPtr, IntPtr> handles, string nameSpace, string name)
         {
             lock (gate)
             {
-                if (!typeObjects.TryGetValue(klass, out IntPtr type))
+                if (!objects.TryGetValue(handle, out IntPtr obj))
                 {
-                    type = NewObject(Class("mscorlib.dll", "System", "RuntimeType"));
-                    typeObjects.Add(klass, type);
-                    typeClasses.Add(type, klass);
-                }
-                return type;
-            }
-        }
-
-        internal static IntPtr MethodObject(IntPtr method)
-        {
-            lock (gate)
-            {
-                if (!methodObjects.TryGetValue(method, out IntPtr obj))
-                {
-                    obj = NewObject(Class("mscorlib.dll", "System.Reflection", "MethodInfo"));
-                    methodObjects.Add(method, obj);
-                    objectMethods.Add(obj, method);
+                    obj = NewObject(Class("mscorlib.dll", nameSpace, name));
+                    objects.Add(handle, obj);
+                    handles.Add(obj, handle);
                 }
                 return obj;
             }
         }
+
+        internal static IntPtr TypeOf(IntPtr klass) => ObjectFor(klass, typeObjects, typeClasses, "System", "RuntimeType");
+
+        internal static IntPtr MethodObject(IntPtr method) => ObjectFor(method, methodObjects, objectMethods, "System.Reflection", "MethodInfo");
 
         internal static IntPtr MethodFromObject(IntPtr methodObject)
         {
