@@ -172,4 +172,15 @@ public class EpicTests
         Assert.Null(Config.BinaryName);
         Assert.Null(DiscordConnect.Constants.DllName);
     }
+
+    [Fact]
+    public void SwitchOptionsKeepTheCallbackAndCacheFieldsApart()
+    {
+        var options = new Epic.OnlineServices.Platform.SwitchInitializeOptionsSystemInitializeOptionsInternal
+        {
+            m_ApiVersion = 1, m_OnNetworkRequested = new IntPtr(0x1122334455667788), m_CacheStorageSizekB = 4096, m_CacheStorageIndex = 2,
+        };
+        Assert.Equal(new IntPtr(0x1122334455667788), options.m_OnNetworkRequested);
+        Assert.Equal((1, 4096, 2), (options.m_ApiVersion, options.m_CacheStorageSizekB, options.m_CacheStorageIndex));
+    }
 }

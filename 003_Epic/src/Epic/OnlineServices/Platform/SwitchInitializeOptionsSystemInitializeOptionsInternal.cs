@@ -55,13 +55,13 @@ namespace Epic.OnlineServices.Platform
         /// Holds a native callback handle; it is copied as a raw pointer with no ownership or
         /// lifetime tracking.
         /// </summary>
-        [FieldOffset(4)]
+        [FieldOffset(8)]
         public IntPtr m_OnNetworkRequested;
 
-        [FieldOffset(8)]
+        [FieldOffset(16)]
         public int m_CacheStorageSizekB;
 
-        [FieldOffset(12)]
+        [FieldOffset(20)]
         public int m_CacheStorageIndex;
 
         /// <summary>
