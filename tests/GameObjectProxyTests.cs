@@ -9,7 +9,7 @@ using UnhollowerBaseLib.Runtime;
 using UnityEngine;
 using Xunit;
 
-// Game object proxies of 002_Multiplayer (tasks, visual components, menus and options, platform
+// Game object proxies of Assembly-CSharp (tasks, visual components, menus and options, platform
 // services) played through the runtime stand-in: each value goes in through one wrapper and comes
 // out through another wrapper of the same native object, and each method reaches the body bound to it.
 public class GameObjectProxyTests
