@@ -2,7 +2,6 @@ using Il2CppSystem.Collections.Generic;
 using System.Linq;
 using Hazel;
 using UnityEngine;
-using ISX.Cosmetics;
 
 public partial class ProgressTracker : MonoBehaviour
 {
