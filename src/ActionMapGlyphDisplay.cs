@@ -10,7 +10,7 @@ using UnityEngine;
 
 public class ActionMapGlyphDisplay : MonoBehaviour
 {
-	public unsafe ActionMapGlyphDisplay(IntPtr value) : base(value)
+	public unsafe ActionMapGlyphDisplay(IntPtr pointer) : base(pointer)
 	{
 	}
 

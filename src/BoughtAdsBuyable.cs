@@ -69,5 +69,5 @@ public class BoughtAdsBuyable : UnityEngine.Object
     /// <summary>
     /// Wraps an existing native object; no native constructor runs.
     /// </summary>
-    public BoughtAdsBuyable(IntPtr a) : base(a) {}
+    public BoughtAdsBuyable(IntPtr pointer) : base(pointer) {}
 }

@@ -49,7 +49,7 @@ public class ConditionalHide : UnityEngine.MonoBehaviour
     /// <summary>
     /// Wraps an existing native object without allocating or running any constructor.
     /// </summary>
-    public ConditionalHide(System.IntPtr obj0) : base(obj0)
+    public ConditionalHide(System.IntPtr pointer) : base(pointer)
     {
     }
     

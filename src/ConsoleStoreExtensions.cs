@@ -74,6 +74,6 @@ public class ConsoleStoreExtensions : Il2CppSystem.Object
 
     private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
-    public ConsoleStoreExtensions(IntPtr a) : base(a) {}
+    public ConsoleStoreExtensions(IntPtr pointer) : base(pointer) {}
 
 }

@@ -209,7 +209,7 @@ public class EpicManager : MonoBehaviour
     /// Wraps an existing native object without allocating or running any native constructor; used
     /// for every pointer the runtime hands back.
     /// </summary>
-    public EpicManager(IntPtr A_1) : base(A_1)
+    public EpicManager(IntPtr pointer) : base(pointer)
     {
     }
 
@@ -424,7 +424,7 @@ public class EpicManager : MonoBehaviour
             EpicManager.__c__DisplayClass13_0.NativeMethodInfoPtr__OnQueryOwnership_b__2_Internal_Boolean_MapBuyable_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EpicManager.__c__DisplayClass13_0>.NativeClassPtr, 100669158);
         }
 
-        public __c__DisplayClass13_0(IntPtr A_1) : base(A_1)
+        public __c__DisplayClass13_0(IntPtr pointer) : base(pointer)
         {
         }
 

@@ -43,5 +43,5 @@ public class EpicPurchasingModule : Il2CppSystem.Object
     /// <summary>
     /// No native constructor runs here; the pointer is taken as is.
     /// </summary>
-    public EpicPurchasingModule(IntPtr a) : base(a) {}
+    public EpicPurchasingModule(IntPtr pointer) : base(pointer) {}
 }

@@ -140,5 +140,5 @@ public class ServerListButton : PoolableBehavior
     /// Wraps an existing native object without running the native constructor. The getters above
     /// use this.
     /// </summary>
-    public ServerListButton(IntPtr a) : base(a) {}
+    public ServerListButton(IntPtr pointer) : base(pointer) {}
 }

@@ -10,7 +10,7 @@ public class SkinLayer : UnityEngine.MonoBehaviour
     /// <summary>
     /// Wraps an existing native object and does not run the native constructor.
     /// </summary>
-    public SkinLayer(System.IntPtr obj0) : base(obj0) { }
+    public SkinLayer(System.IntPtr pointer) : base(pointer) { }
 
     [UnhollowerBaseLib.Attributes.CallerCount(2)]
     [UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 497514, RefRangeEnd = 497516, XrefRangeStart = 497509, XrefRangeEnd = 497514, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]

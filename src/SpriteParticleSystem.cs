@@ -84,7 +84,7 @@ public class SpriteParticleSystem : MonoBehaviour
     /// <summary>
     /// Wraps an existing native object and runs no native constructor.
     /// </summary>
-    public SpriteParticleSystem(IntPtr constructH88489890) : base(constructH88489890)
+    public SpriteParticleSystem(IntPtr pointer) : base(pointer)
     {
     }
 

@@ -46,5 +46,5 @@ public class SteamStoreRecovery : MonoBehaviour
     /// <summary>
     /// Used when the runtime hands back an existing native instance; nothing is constructed.
     /// </summary>
-    public SteamStoreRecovery(IntPtr a) : base(a) {}
+    public SteamStoreRecovery(IntPtr pointer) : base(pointer) {}
 }

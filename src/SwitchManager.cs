@@ -36,7 +36,7 @@ public class SwitchManager : MonoBehaviour
       SwitchManager.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SwitchManager>.NativeClassPtr, 100665761);
     }
     
-    public SwitchManager(IntPtr constructH88489890) : base(constructH88489890)
+    public SwitchManager(IntPtr pointer) : base(pointer)
     {
     }
     

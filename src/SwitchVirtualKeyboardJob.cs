@@ -39,7 +39,7 @@ public class SwitchVirtualKeyboardJob : Il2CppSystem.Object
       SwitchVirtualKeyboardJob.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SwitchVirtualKeyboardJob>.NativeClassPtr, 100665762);
     }
     
-    public SwitchVirtualKeyboardJob(IntPtr constructH88489890) : base(constructH88489890)
+    public SwitchVirtualKeyboardJob(IntPtr pointer) : base(pointer)
     {
     }
     

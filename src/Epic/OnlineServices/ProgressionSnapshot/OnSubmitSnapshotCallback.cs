@@ -80,7 +80,7 @@ namespace Epic.OnlineServices.ProgressionSnapshot
             NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<OnSubmitSnapshotCallback>.NativeClassPtr, 100665536);
         }
         
-        public OnSubmitSnapshotCallback(IntPtr intPtr) : base(intPtr)
+        public OnSubmitSnapshotCallback(IntPtr pointer) : base(pointer)
         {
         }
 
@@ -97,9 +97,9 @@ namespace Epic.OnlineServices.ProgressionSnapshot
         /// Lets a plain Action be assigned wherever this callback type is expected; the conversion
         /// builds a native delegate that calls the Action.
         /// </summary>
-        public unsafe static implicit operator OnSubmitSnapshotCallback(Action<SubmitSnapshotCallbackInfo> d)
+        public unsafe static implicit operator OnSubmitSnapshotCallback(Action<SubmitSnapshotCallbackInfo> action)
         {
-            return DelegateSupport.ConvertDelegate<OnSubmitSnapshotCallback>(d);
+            return DelegateSupport.ConvertDelegate<OnSubmitSnapshotCallback>(action);
         }
     }
 }

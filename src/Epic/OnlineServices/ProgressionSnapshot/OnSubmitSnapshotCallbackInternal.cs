@@ -48,7 +48,7 @@ namespace Epic.OnlineServices.ProgressionSnapshot
             NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<OnSubmitSnapshotCallbackInternal>.NativeClassPtr, 100665540);
         }
         
-        public OnSubmitSnapshotCallbackInternal(IntPtr intPtr) : base(intPtr)
+        public OnSubmitSnapshotCallbackInternal(IntPtr pointer) : base(pointer)
         {
         }
 
@@ -65,9 +65,9 @@ namespace Epic.OnlineServices.ProgressionSnapshot
         /// Converts an Action taking the raw pointer into a native delegate; the handler receives
         /// the pointer as is, without any wrapping.
         /// </summary>
-        public unsafe static implicit operator OnSubmitSnapshotCallbackInternal(Action<IntPtr> d)
+        public unsafe static implicit operator OnSubmitSnapshotCallbackInternal(Action<IntPtr> action)
         {
-            return DelegateSupport.ConvertDelegate<OnSubmitSnapshotCallbackInternal>(d);
+            return DelegateSupport.ConvertDelegate<OnSubmitSnapshotCallbackInternal>(action);
         }
     }
 }

@@ -58,7 +58,7 @@ namespace Il2CppSystem.Security.AccessControl
         /// <summary>
         /// Wraps a native object that already exists; no native constructor is run.
         /// </summary>
-        public CommonAce(System.IntPtr obj0) : base(obj0)
+        public CommonAce(System.IntPtr pointer) : base(pointer)
         {
         }
 
