@@ -80,13 +80,13 @@ public class MessageWriter : Il2CppSystem.Object
 		// The result is discarded; the call only makes a null or already released wrapper fail
 		// here, before anything reaches the native side.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr zero = IntPtr.Zero;
+		IntPtr exc = IntPtr.Zero;
 		// Passes no argument array because the native method takes none. Any native exception is
-		// written into zero instead of being thrown across the boundary.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndMessage_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+		// written into exc instead of being thrown across the boundary.
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndMessage_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		// Turns a non-zero exception slot into a managed exception; without this call a native
 		// failure would pass silently.
-		Il2CppException.RaiseExceptionIfNecessary(zero);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(1)]
@@ -94,9 +94,9 @@ public class MessageWriter : Il2CppSystem.Object
 	public unsafe void CancelMessage()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr zero = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CancelMessage_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
-		Il2CppException.RaiseExceptionIfNecessary(zero);
+		IntPtr exc = IntPtr.Zero;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CancelMessage_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(19)]
@@ -104,11 +104,11 @@ public class MessageWriter : Il2CppSystem.Object
 	public unsafe void Recycle()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr zero = IntPtr.Zero;
+		IntPtr exc = IntPtr.Zero;
 		// The method is looked up through the object's virtual table, so a native override of
 		// Recycle is the one invoked, unlike the direct calls used by the other methods.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Recycle_Public_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
-		Il2CppException.RaiseExceptionIfNecessary(zero);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Recycle_Public_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(2)]
@@ -116,11 +116,11 @@ public class MessageWriter : Il2CppSystem.Object
 	public unsafe void CopyFrom(MessageReader target)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr zero = IntPtr.Zero;
-		IntPtr* intPtr = stackalloc IntPtr[1];
-		*(IntPtr*)((nuint)intPtr + (nuint)0 * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(target);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CopyFrom_Public_Void_MessageReader_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
-		Il2CppException.RaiseExceptionIfNecessary(zero);
+		IntPtr exc = IntPtr.Zero;
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(target);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CopyFrom_Public_Void_MessageReader_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(6)]
@@ -128,11 +128,11 @@ public class MessageWriter : Il2CppSystem.Object
 	public unsafe void Write(string value)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr zero = IntPtr.Zero;
-		IntPtr* intPtr = stackalloc IntPtr[1];
-		*(IntPtr*)((nuint)intPtr + (nuint)0 * (nuint)sizeof(IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(value);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Write_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
-		Il2CppException.RaiseExceptionIfNecessary(zero);
+		IntPtr exc = IntPtr.Zero;
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = IL2CPP.ManagedStringToIl2Cpp(value);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Write_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(5)]
@@ -140,11 +140,11 @@ public class MessageWriter : Il2CppSystem.Object
 	public unsafe void WriteBytesAndSize(Il2CppStructArray<byte> bytes)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr zero = IntPtr.Zero;
-		IntPtr* intPtr = stackalloc IntPtr[1];
-		*(IntPtr*)((nuint)intPtr + (nuint)0 * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(bytes);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WriteBytesAndSize_Public_Void_ArrayOf_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
-		Il2CppException.RaiseExceptionIfNecessary(zero);
+		IntPtr exc = IntPtr.Zero;
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(bytes);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WriteBytesAndSize_Public_Void_ArrayOf_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(0)]
@@ -152,11 +152,11 @@ public class MessageWriter : Il2CppSystem.Object
 	public unsafe void Write(Il2CppStructArray<byte> bytes)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr zero = IntPtr.Zero;
-		IntPtr* intPtr = stackalloc IntPtr[1];
-		*(IntPtr*)((nuint)intPtr + (nuint)0 * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(bytes);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Write_Public_Void_ArrayOf_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
-		Il2CppException.RaiseExceptionIfNecessary(zero);
+		IntPtr exc = IntPtr.Zero;
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(bytes);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Write_Public_Void_ArrayOf_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	/// <summary>
@@ -215,12 +215,12 @@ public class MessageWriter : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr zero = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SendOption_Public_SendOption_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
-			Il2CppException.RaiseExceptionIfNecessary(zero);
+			IntPtr exc = IntPtr.Zero;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SendOption_Public_SendOption_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native getter returns a boxed value; it is unboxed and read as a SendOption, so
 			// the managed enum must have the same size as the native one.
-			return *(SendOption*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+			return *(SendOption*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -249,7 +249,7 @@ public class MessageWriter : Il2CppSystem.Object
 		set
 		{
 			// Null is stored as a zero pointer, clearing the shared pool for all writers.
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_WriterPool, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_WriterPool, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -259,17 +259,17 @@ public class MessageWriter : Il2CppSystem.Object
 		{
 			// Field address is the object pointer plus the field offset reported by the runtime,
 			// so it follows the native layout rather than any managed one.
-			nint num = (nint)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Buffer));
-			nint num2 = *(nint*)num;
+			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Buffer);
+			nint value = *(nint*)fieldAddress;
 			// A zero reference yields null; a non-zero one is wrapped anew on each read.
-			return (num2 != 0L) ? new Il2CppStructArray<byte>(num2) : null;
+			return (value != 0) ? new Il2CppStructArray<byte>(value) : null;
 		}
 		set
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Reference fields go through the GC write barrier; a raw pointer store here could let
 			// the collector miss the new array.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((IntPtr)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Buffer)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Buffer), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -279,11 +279,11 @@ public class MessageWriter : Il2CppSystem.Object
 		{
 			// Plain int field read at the native offset; there are no bounds checks here relative
 			// to Buffer.
-			return *(int*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Length));
+			return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Length));
 		}
 		set
 		{
-			*(int*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Length)) = value;
+			*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Length)) = value;
 		}
 	}
 
@@ -292,11 +292,11 @@ public class MessageWriter : Il2CppSystem.Object
 		get
 		{
 			// Same direct access as Length; the value is the raw native cursor.
-			return *(int*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Position));
+			return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Position));
 		}
 		set
 		{
-			*(int*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Position)) = value;
+			*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Position)) = value;
 		}
 	}
 
@@ -305,11 +305,11 @@ public class MessageWriter : Il2CppSystem.Object
 		get
 		{
 			// Reads the backing field directly, bypassing the native getter used by SendOption.
-			return *(SendOption*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SendOption_k__BackingField));
+			return *(SendOption*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SendOption_k__BackingField));
 		}
 		set
 		{
-			*(SendOption*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SendOption_k__BackingField)) = value;
+			*(SendOption*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SendOption_k__BackingField)) = value;
 		}
 	}
 
@@ -318,15 +318,15 @@ public class MessageWriter : Il2CppSystem.Object
 		get
 		{
 			// Same pointer-plus-offset read as Buffer; null when the native field holds zero.
-			nint num = (nint)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_messageStarts));
-			nint num2 = *(nint*)num;
-			return (num2 != 0L) ? new Il2CppSystem.Collections.Generic.Stack<int>(num2) : null;
+			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_messageStarts);
+			nint value = *(nint*)fieldAddress;
+			return (value != 0) ? new Il2CppSystem.Collections.Generic.Stack<int>(value) : null;
 		}
 		set
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Reference store, so it also needs the write barrier.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((IntPtr)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_messageStarts)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_messageStarts), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -355,7 +355,7 @@ public class MessageWriter : Il2CppSystem.Object
 			set
 			{
 				// Null is written as a zero pointer.
-				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -367,9 +367,9 @@ public class MessageWriter : Il2CppSystem.Object
 		public unsafe __c()
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MessageWriter.__c>.NativeClassPtr))
 		{
-			IntPtr zero = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
-			Il2CppException.RaiseExceptionIfNecessary(zero);
+			IntPtr exc = IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		[CallerCount(0)]
@@ -377,12 +377,12 @@ public class MessageWriter : Il2CppSystem.Object
 		public unsafe MessageWriter __cctor_b__40_0()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr zero = IntPtr.Zero;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___cctor_b__40_0_Internal_MessageWriter_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
-			Il2CppException.RaiseExceptionIfNecessary(zero);
+			IntPtr exc = IntPtr.Zero;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___cctor_b__40_0_Internal_MessageWriter_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Returns null when the native call yields a zero pointer, otherwise a new
 			// MessageWriter wrapper around it.
-			return (intPtr != IntPtr.Zero) ? new MessageWriter(intPtr) : null;
+			return (result != IntPtr.Zero) ? new MessageWriter(result) : null;
 		}
 
 		static __c()
