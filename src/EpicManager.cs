@@ -17,20 +17,18 @@ public class EpicManager : MonoBehaviour
         // Calling this first throws if the wrapper no longer points at a native object, before any
         // native call is made.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr intPtr = default(IntPtr);
-        IntPtr* intPtr2 = null;
+        IntPtr exc = default(IntPtr);
         // Every native call follows the same pattern: no arguments means a null argument array,
-        // and any exception thrown natively is written to intPtr instead of unwinding through this
+        // and any exception thrown natively is written to exc instead of unwinding through this
         // frame.
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(EpicManager.NativeMethodInfoPtr_getEpicAccountId_Public_EpicAccountId_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
-        // This must run before the result is used, since a failed native call leaves intPtr3
+        IntPtr pointer = IL2CPP.il2cpp_runtime_invoke(EpicManager.NativeMethodInfoPtr_getEpicAccountId_Public_EpicAccountId_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        // This must run before the result is used, since a failed native call leaves the pointer
         // undefined; it rethrows the native exception as a managed one.
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
-        IntPtr intPtr4 = intPtr3;
+        Il2CppException.RaiseExceptionIfNecessary(exc);
         EpicAccountId result;
         // A zero pointer becomes null rather than a wrapper around address zero, so callers can
         // test the result with a plain null check.
-        if (intPtr3 == (IntPtr)0)
+        if (pointer == IntPtr.Zero)
         {
             result = null;
         }
@@ -38,7 +36,7 @@ public class EpicManager : MonoBehaviour
         {
             // Each call builds a new wrapper, so two reads of the same native account id give
             // distinct managed objects; compare the underlying pointers, not references.
-            result = new EpicAccountId(intPtr4);
+            result = new EpicAccountId(pointer);
         }
         return result;
     }
@@ -48,12 +46,11 @@ public class EpicManager : MonoBehaviour
     public unsafe string getEpicAccountIdStr()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr intPtr = default(IntPtr);
-        IntPtr* intPtr2 = null;
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(EpicManager.NativeMethodInfoPtr_getEpicAccountIdStr_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        IntPtr exc = default(IntPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(EpicManager.NativeMethodInfoPtr_getEpicAccountIdStr_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
         // The native string is copied into a managed string; a zero pointer comes back as null.
-        return IL2CPP.Il2CppStringToManaged(intPtr3);
+        return IL2CPP.Il2CppStringToManaged(result);
     }
 
     public unsafe static EpicManager Instance
@@ -62,14 +59,12 @@ public class EpicManager : MonoBehaviour
         [CachedScanResults(RefRangeStart = 478316, RefRangeEnd = 478320, XrefRangeStart = 478309, XrefRangeEnd = 478316, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         get
         {
-            IntPtr intPtr = default(IntPtr);
-            IntPtr* intPtr2 = null;
+            IntPtr exc = default(IntPtr);
             // Instance is static, so IntPtr.Zero is passed as the target object.
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(EpicManager.NativeMethodInfoPtr_get_Instance_Public_Static_EpicManager_0, IntPtr.Zero, (void**)intPtr2, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            IntPtr intPtr4 = intPtr3;
+            IntPtr pointer = IL2CPP.il2cpp_runtime_invoke(EpicManager.NativeMethodInfoPtr_get_Instance_Public_Static_EpicManager_0, IntPtr.Zero, null, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
             EpicManager result;
-            if (intPtr3 == (IntPtr)0)
+            if (pointer == IntPtr.Zero)
             {
                 result = null;
             }
@@ -77,7 +72,7 @@ public class EpicManager : MonoBehaviour
             {
                 // As with getEpicAccountId, every read of Instance yields a new wrapper around the
                 // same native object.
-                result = new EpicManager(intPtr4);
+                result = new EpicManager(pointer);
             }
             return result;
         }
@@ -88,10 +83,9 @@ public class EpicManager : MonoBehaviour
     public unsafe void Awake()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr intPtr = default(IntPtr);
-        IntPtr* intPtr2 = null;
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(EpicManager.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        IntPtr exc = default(IntPtr);
+        IL2CPP.il2cpp_runtime_invoke(EpicManager.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CallerCount(1)]
@@ -99,10 +93,9 @@ public class EpicManager : MonoBehaviour
     public unsafe void AuthLoginForDLC()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr intPtr = default(IntPtr);
-        IntPtr* intPtr2 = null;
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(EpicManager.NativeMethodInfoPtr_AuthLoginForDLC_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        IntPtr exc = default(IntPtr);
+        IL2CPP.il2cpp_runtime_invoke(EpicManager.NativeMethodInfoPtr_AuthLoginForDLC_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CallerCount(0)]
@@ -110,13 +103,13 @@ public class EpicManager : MonoBehaviour
     public unsafe void OnSuccessfulAuthLogin(EpicAccountId accountId)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr intPtr = default(IntPtr);
+        IntPtr exc = default(IntPtr);
         // Arguments are passed as an array of pointers; one slot is enough for the single object
         // argument.
-        IntPtr* intPtr2 = stackalloc IntPtr[1];
-        *(long*)intPtr2 = (long)IL2CPP.Il2CppObjectBaseToPtr(accountId);
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(EpicManager.NativeMethodInfoPtr_OnSuccessfulAuthLogin_Private_Void_EpicAccountId_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(accountId);
+        IL2CPP.il2cpp_runtime_invoke(EpicManager.NativeMethodInfoPtr_OnSuccessfulAuthLogin_Private_Void_EpicAccountId_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CallerCount(1)]
@@ -124,11 +117,11 @@ public class EpicManager : MonoBehaviour
     public unsafe void CheckDLCAccess(EpicAccountId accountId)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr intPtr = default(IntPtr);
-        IntPtr* intPtr2 = stackalloc IntPtr[1];
-        *(long*)intPtr2 = (long)IL2CPP.Il2CppObjectBaseToPtr(accountId);
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(EpicManager.NativeMethodInfoPtr_CheckDLCAccess_Public_Void_EpicAccountId_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        IntPtr exc = default(IntPtr);
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(accountId);
+        IL2CPP.il2cpp_runtime_invoke(EpicManager.NativeMethodInfoPtr_CheckDLCAccess_Public_Void_EpicAccountId_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CallerCount(0)]
@@ -136,11 +129,11 @@ public class EpicManager : MonoBehaviour
     public unsafe void OnQueryOwnership(QueryOwnershipCallbackInfo queryOffersCallbackInfo)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr intPtr = default(IntPtr);
-        IntPtr* intPtr2 = stackalloc IntPtr[1];
-        *(long*)intPtr2 = (long)IL2CPP.Il2CppObjectBaseToPtr(queryOffersCallbackInfo);
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(EpicManager.NativeMethodInfoPtr_OnQueryOwnership_Private_Void_QueryOwnershipCallbackInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        IntPtr exc = default(IntPtr);
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(queryOffersCallbackInfo);
+        IL2CPP.il2cpp_runtime_invoke(EpicManager.NativeMethodInfoPtr_OnQueryOwnership_Private_Void_QueryOwnershipCallbackInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CallerCount(0)]
@@ -148,20 +141,18 @@ public class EpicManager : MonoBehaviour
     public unsafe void OnEnable()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr intPtr = default(IntPtr);
-        IntPtr* intPtr2 = null;
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(EpicManager.NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        IntPtr exc = default(IntPtr);
+        IL2CPP.il2cpp_runtime_invoke(EpicManager.NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 478470, XrefRangeEnd = 478471, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe EpicManager() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EpicManager>.NativeClassPtr))
     {
-        IntPtr intPtr = default(IntPtr);
-        IntPtr* intPtr2 = null;
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(EpicManager.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        IntPtr exc = default(IntPtr);
+        IL2CPP.il2cpp_runtime_invoke(EpicManager.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CallerCount(0)]
@@ -169,11 +160,11 @@ public class EpicManager : MonoBehaviour
     public unsafe void _AuthLoginForDLC_b__10_0(LoginCallbackInfo loginCallbackInfoPersistant)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr intPtr = default(IntPtr);
-        IntPtr* intPtr2 = stackalloc IntPtr[1];
-        *(long*)intPtr2 = (long)IL2CPP.Il2CppObjectBaseToPtr(loginCallbackInfoPersistant);
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(EpicManager.NativeMethodInfoPtr__AuthLoginForDLC_b__10_0_Private_Void_LoginCallbackInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        IntPtr exc = default(IntPtr);
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(loginCallbackInfoPersistant);
+        IL2CPP.il2cpp_runtime_invoke(EpicManager.NativeMethodInfoPtr__AuthLoginForDLC_b__10_0_Private_Void_LoginCallbackInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     static EpicManager()
@@ -228,12 +219,12 @@ public class EpicManager : MonoBehaviour
         {
             // The field offset is looked up at every access, and the enum is stored inline in the
             // object, so it is read directly from object base plus offset.
-            IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EpicManager.NativeFieldInfoPtr_loginCredentialType));
-            return *(LoginCredentialType*)(void*)value;
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EpicManager.NativeFieldInfoPtr_loginCredentialType);
+            return *(LoginCredentialType*)fieldAddress;
         }
         set
         {
-            *(LoginCredentialType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EpicManager.NativeFieldInfoPtr_loginCredentialType)) = value;
+            *(LoginCredentialType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EpicManager.NativeFieldInfoPtr_loginCredentialType)) = value;
         }
     }
 
@@ -241,18 +232,18 @@ public class EpicManager : MonoBehaviour
     {
         get
         {
-            IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EpicManager.NativeFieldInfoPtr_loginCredentialId));
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EpicManager.NativeFieldInfoPtr_loginCredentialId);
             // The field holds a pointer to a native string, so it is dereferenced first and then
             // copied to a managed string.
-            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)value);
+            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)fieldAddress);
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Reference fields must be written through the GC write barrier so the collector sees
             // the new string; a plain pointer store could let it be collected while still
             // referenced.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(EpicManager.NativeFieldInfoPtr_loginCredentialId)), IL2CPP.ManagedStringToIl2Cpp(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(EpicManager.NativeFieldInfoPtr_loginCredentialId), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 
@@ -260,15 +251,15 @@ public class EpicManager : MonoBehaviour
     {
         get
         {
-            IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EpicManager.NativeFieldInfoPtr_loginCredentialToken));
-            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)value);
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EpicManager.NativeFieldInfoPtr_loginCredentialToken);
+            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)fieldAddress);
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Same write-barrier rule as loginCredentialId; the managed value is first converted
             // to a new native string.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(EpicManager.NativeFieldInfoPtr_loginCredentialToken)), IL2CPP.ManagedStringToIl2Cpp(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(EpicManager.NativeFieldInfoPtr_loginCredentialToken), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 
@@ -276,26 +267,25 @@ public class EpicManager : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr;
+            IntPtr value;
             // Static fields live outside any object, so the value is copied out by the runtime
             // instead of read at an offset.
-            IL2CPP.il2cpp_field_static_get_value(EpicManager.NativeFieldInfoPtr_localUserId, (void*)(&intPtr));
-            IntPtr intPtr2 = intPtr;
+            IL2CPP.il2cpp_field_static_get_value(EpicManager.NativeFieldInfoPtr_localUserId, (void*)(&value));
             EpicAccountId result;
-            if (intPtr == (IntPtr)0)
+            if (value == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = new EpicAccountId(intPtr2);
+                result = new EpicAccountId(value);
             }
             return result;
         }
         set
         {
             // A null value is stored as a zero pointer, clearing the static field.
-            IL2CPP.il2cpp_field_static_set_value(EpicManager.NativeFieldInfoPtr_localUserId, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_field_static_set_value(EpicManager.NativeFieldInfoPtr_localUserId, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -303,17 +293,16 @@ public class EpicManager : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr;
-            IL2CPP.il2cpp_field_static_get_value(EpicManager.NativeFieldInfoPtr__instance, (void*)(&intPtr));
-            IntPtr intPtr2 = intPtr;
+            IntPtr value;
+            IL2CPP.il2cpp_field_static_get_value(EpicManager.NativeFieldInfoPtr__instance, (void*)(&value));
             EpicManager result;
-            if (intPtr == (IntPtr)0)
+            if (value == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = new EpicManager(intPtr2);
+                result = new EpicManager(value);
             }
             return result;
         }
@@ -321,7 +310,7 @@ public class EpicManager : MonoBehaviour
         {
             // Writing this replaces the native static directly; Instance reads its value through
             // the native getter rather than through this property.
-            IL2CPP.il2cpp_field_static_set_value(EpicManager.NativeFieldInfoPtr__instance, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_field_static_set_value(EpicManager.NativeFieldInfoPtr__instance, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -363,12 +352,11 @@ public class EpicManager : MonoBehaviour
         [CallerCount(2150)]
         public unsafe __c__DisplayClass13_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EpicManager.__c__DisplayClass13_0>.NativeClassPtr))
         {
-            IntPtr intPtr = default(IntPtr);
-            IntPtr* intPtr2 = null;
+            IntPtr exc = default(IntPtr);
             // Allocation and native construction are split as in the outer constructor; both must
             // happen before the object is usable.
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(EpicManager.__c__DisplayClass13_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(EpicManager.__c__DisplayClass13_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         [CallerCount(0)]
@@ -376,26 +364,26 @@ public class EpicManager : MonoBehaviour
         public unsafe bool _OnQueryOwnership_b__0(PetBehaviour x)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
-            IntPtr* intPtr2 = stackalloc IntPtr[1];
-            *(long*)intPtr2 = (long)IL2CPP.Il2CppObjectBaseToPtr(x);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(EpicManager.__c__DisplayClass13_0.NativeMethodInfoPtr__OnQueryOwnership_b__0_Internal_Boolean_PetBehaviour_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr exc = default(IntPtr);
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(x);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(EpicManager.__c__DisplayClass13_0.NativeMethodInfoPtr__OnQueryOwnership_b__0_Internal_Boolean_PetBehaviour_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native method returns a boxed bool; its first byte is read after unboxing and
             // any nonzero value counts as true.
-            return *(sbyte*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3) != 0;
+            return *(sbyte*)IL2CPP.il2cpp_object_unbox(result) != 0;
         }
 
         [CallerCount(0)]
         public unsafe bool _OnQueryOwnership_b__1(HatBehaviour x)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
-            IntPtr* intPtr2 = stackalloc IntPtr[1];
-            *(long*)intPtr2 = (long)IL2CPP.Il2CppObjectBaseToPtr(x);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(EpicManager.__c__DisplayClass13_0.NativeMethodInfoPtr__OnQueryOwnership_b__1_Internal_Boolean_HatBehaviour_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            return *(sbyte*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3) != 0;
+            IntPtr exc = default(IntPtr);
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(x);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(EpicManager.__c__DisplayClass13_0.NativeMethodInfoPtr__OnQueryOwnership_b__1_Internal_Boolean_HatBehaviour_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return *(sbyte*)IL2CPP.il2cpp_object_unbox(result) != 0;
         }
 
         [CallerCount(0)]
@@ -403,12 +391,12 @@ public class EpicManager : MonoBehaviour
         public unsafe bool _OnQueryOwnership_b__2(MapBuyable x)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
-            IntPtr* intPtr2 = stackalloc IntPtr[1];
-            *(long*)intPtr2 = (long)IL2CPP.Il2CppObjectBaseToPtr(x);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(EpicManager.__c__DisplayClass13_0.NativeMethodInfoPtr__OnQueryOwnership_b__2_Internal_Boolean_MapBuyable_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            return *(sbyte*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3) != 0;
+            IntPtr exc = default(IntPtr);
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(x);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(EpicManager.__c__DisplayClass13_0.NativeMethodInfoPtr__OnQueryOwnership_b__2_Internal_Boolean_MapBuyable_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return *(sbyte*)IL2CPP.il2cpp_object_unbox(result) != 0;
         }
 
         static __c__DisplayClass13_0()
@@ -443,25 +431,25 @@ public class EpicManager : MonoBehaviour
             {
                 // item is a reference field, so the stored value is a pointer that must be
                 // dereferenced; zero maps to null.
-                IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EpicManager.__c__DisplayClass13_0.NativeFieldInfoPtr_item));
-                IntPtr intPtr = *(IntPtr*)(void*)value;
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EpicManager.__c__DisplayClass13_0.NativeFieldInfoPtr_item);
+                IntPtr value = *(IntPtr*)fieldAddress;
                 ItemOwnership result;
-                if (intPtr == (IntPtr)0)
+                if (value == IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = new ItemOwnership(intPtr);
+                    result = new ItemOwnership(value);
                 }
                 return result;
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Reference store through the write barrier, as with the outer string fields; a
                 // null value is written as zero.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(EpicManager.__c__DisplayClass13_0.NativeFieldInfoPtr_item)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(EpicManager.__c__DisplayClass13_0.NativeFieldInfoPtr_item), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
