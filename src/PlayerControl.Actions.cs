@@ -16,12 +16,12 @@ public partial class PlayerControl : InnerNet.InnerNetObject
 		// The native call writes any thrown native exception into exc rather than unwinding; the
 		// following check turns it into a managed exception, so the return value must not be used
 		// before that check.
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// A zero pointer from the native side becomes null, otherwise the pointer is wrapped; the
 		// coroutine only runs once a caller starts it, for example through a Unity coroutine
 		// runner.
-		return ptr == IntPtr.Zero ? null : new Il2CppSystem.Collections.IEnumerator(ptr);
+		return result == IntPtr.Zero ? null : new Il2CppSystem.Collections.IEnumerator(result);
 	}
 	
 	[CallerCount(0)]
@@ -30,9 +30,9 @@ public partial class PlayerControl : InnerNet.InnerNetObject
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = IntPtr.Zero;
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClientInitialize_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClientInitialize_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return ptr == IntPtr.Zero ? null : new Il2CppSystem.Collections.IEnumerator(ptr);
+		return result == IntPtr.Zero ? null : new Il2CppSystem.Collections.IEnumerator(result);
 	}
 	
 	[CallerCount(0)]
@@ -94,11 +94,11 @@ public partial class PlayerControl : InnerNet.InnerNetObject
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = IntPtr.Zero;
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetTruePosition_Public_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetTruePosition_Public_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native call returns the Vector2 boxed, so the struct is read out of the box; a zero
 		// pointer here would be dereferenced rather than turned into a default.
-		return *(Vector2*) (IL2CPP.il2cpp_object_unbox(ptr));
+		return *(Vector2*) (IL2CPP.il2cpp_object_unbox(result));
 	}
 	
 	[CallerCount(1)]
@@ -107,11 +107,11 @@ public partial class PlayerControl : InnerNet.InnerNetObject
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = IntPtr.Zero;
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FindClosestTarget_Private_PlayerControl_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FindClosestTarget_Private_PlayerControl_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// A zero result, meaning no target was returned, maps to null, so callers must check
 		// before using it.
-		return ptr == IntPtr.Zero ? null : new PlayerControl(ptr);
+		return result == IntPtr.Zero ? null : new PlayerControl(result);
 	}
 	
 	[CallerCount(1)]
@@ -122,11 +122,11 @@ public partial class PlayerControl : InnerNet.InnerNetObject
 		IntPtr exc = IntPtr.Zero;
 		// Arguments go to the native call as an array of pointers, one slot per parameter, kept on
 		// the stack because it is only read during the call.
-		IntPtr* intPtr = stackalloc IntPtr[1];
+		IntPtr* args = stackalloc IntPtr[1];
 		// Unlike this, the argument uses the plain conversion, so a null list is passed through as
 		// a zero pointer and any handling of it is left to the native method.
-		intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(tasks);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetTasks_Public_Void_List_1_TaskInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exc);
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(tasks);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetTasks_Public_Void_List_1_TaskInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 	
@@ -136,13 +136,13 @@ public partial class PlayerControl : InnerNet.InnerNetObject
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = IntPtr.Zero;
-		IntPtr* intPtr = stackalloc IntPtr[1];
-		intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(tasks);
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(tasks);
 		// The list pointer is only handed over here; building the returned coroutine does not
 		// iterate it, so the native side decides when the list is read.
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CoSetTasks_Private_IEnumerator_List_1_TaskInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CoSetTasks_Private_IEnumerator_List_1_TaskInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return ptr == IntPtr.Zero ? null : new Il2CppSystem.Collections.IEnumerator(ptr);
+		return result == IntPtr.Zero ? null : new Il2CppSystem.Collections.IEnumerator(result);
 	}
 	
 	[CallerCount(6)]
@@ -151,10 +151,10 @@ public partial class PlayerControl : InnerNet.InnerNetObject
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = IntPtr.Zero;
-		IntPtr* intPtr = stackalloc IntPtr[1];
+		IntPtr* args = stackalloc IntPtr[1];
 		// A null task reaches the native method as a zero pointer.
-		intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(task);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveTask_Public_Void_PlayerTask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exc);
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(task);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveTask_Public_Void_PlayerTask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 	
@@ -194,11 +194,11 @@ public partial class PlayerControl : InnerNet.InnerNetObject
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = IntPtr.Zero;
-		IntPtr* intPtr = stackalloc IntPtr[1];
+		IntPtr* args = stackalloc IntPtr[1];
 		// The managed array wrapper is passed as its native array pointer, not copied, so the
 		// native side sees the same bytes the caller holds.
-		intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(infected);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetInfected_Private_Void_ArrayOf_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exc);
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(infected);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetInfected_Private_Void_ArrayOf_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 	
@@ -218,11 +218,11 @@ public partial class PlayerControl : InnerNet.InnerNetObject
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = IntPtr.Zero;
-		IntPtr* intPtr = stackalloc IntPtr[1];
+		IntPtr* args = stackalloc IntPtr[1];
 		// The managed string is converted into a new native string before the call; a null name
 		// goes through the same conversion.
-		intPtr[0] = IL2CPP.ManagedStringToIl2Cpp(name);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckName_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exc);
+		args[0] = IL2CPP.ManagedStringToIl2Cpp(name);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckName_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 	
@@ -232,12 +232,12 @@ public partial class PlayerControl : InnerNet.InnerNetObject
 	{
 		IntPtr exc = IntPtr.Zero;
 		// Two slots are needed, in the native parameter order: skin first, then target.
-		IntPtr* intPtr = stackalloc IntPtr[2];
-		intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(skin);
-		intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(target);
+		IntPtr* args = stackalloc IntPtr[2];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(skin);
+		args[1] = IL2CPP.Il2CppObjectBaseToPtr(target);
 		// Static methods pass a zero instance pointer, and there is no this check because there is
 		// no instance.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetSkinImage_Public_Static_Void_SkinData_SpriteRenderer_0, IntPtr.Zero, (void**) intPtr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetSkinImage_Public_Static_Void_SkinData_SpriteRenderer_0, IntPtr.Zero, (void**) args, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 	
@@ -247,11 +247,11 @@ public partial class PlayerControl : InnerNet.InnerNetObject
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = IntPtr.Zero;
-		IntPtr* intPtr = stackalloc IntPtr[1];
+		IntPtr* args = stackalloc IntPtr[1];
 		// The target is passed as a possibly zero pointer; the native method decides what a null
 		// target means.
-		intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(target);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReportDeadBody_Private_Void_PlayerInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exc);
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(target);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReportDeadBody_Private_Void_PlayerInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 	
@@ -261,13 +261,13 @@ public partial class PlayerControl : InnerNet.InnerNetObject
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = IntPtr.Zero;
-		IntPtr* intPtr = stackalloc IntPtr[1];
-		intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(target);
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(target);
 		// Only the coroutine is created here; the meeting steps run when the returned enumerator
 		// is advanced, and a zero result comes back as null.
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CoStartMeeting_Public_IEnumerator_PlayerInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CoStartMeeting_Public_IEnumerator_PlayerInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return ptr == IntPtr.Zero ? null : new Il2CppSystem.Collections.IEnumerator(ptr);
+		return result == IntPtr.Zero ? null : new Il2CppSystem.Collections.IEnumerator(result);
 	}
 	
 	[CallerCount(1)]
@@ -276,10 +276,10 @@ public partial class PlayerControl : InnerNet.InnerNetObject
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = IntPtr.Zero;
-		IntPtr* intPtr = stackalloc IntPtr[1];
+		IntPtr* args = stackalloc IntPtr[1];
 		// A null target is not rejected on this side and arrives natively as a zero pointer.
-		intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(target);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MurderPlayer_Public_Void_PlayerControl_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exc);
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(target);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MurderPlayer_Public_Void_PlayerControl_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 	
@@ -289,11 +289,11 @@ public partial class PlayerControl : InnerNet.InnerNetObject
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = IntPtr.Zero;
-		IntPtr* intPtr = stackalloc IntPtr[1];
+		IntPtr* args = stackalloc IntPtr[1];
 		// The renderer is passed by reference to its native object, so colour changes act on that
 		// live renderer.
-		intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(rend);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlayerMaterialColors_Public_Void_Renderer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exc);
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(rend);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlayerMaterialColors_Public_Void_Renderer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 	

@@ -23,12 +23,12 @@ public partial class PlayerControl : InnerNet.InnerNetObject
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// The native runtime writes any thrown exception object here; it stays zero when the call
 		// succeeds.
-		nint intPtr = default;
+		nint exc = default;
 		// Arguments are passed as a null array because the native method takes no parameters.
-		IL2CPP.il2cpp_runtime_invoke(PlayerControl.NativeMethodInfoPtr_RpcUsePlatform_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(PlayerControl.NativeMethodInfoPtr_RpcUsePlatform_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 		// Must run right after the invoke so a native exception surfaces as a managed one instead
 		// of leaving state half changed without notice.
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 	/// <summary>
 	/// Hands a game options object to the native method; passing null is allowed here because the
@@ -39,16 +39,16 @@ public partial class PlayerControl : InnerNet.InnerNetObject
 	public unsafe void RpcSyncSettings(GameOptionsData gameOptions)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint intPtr = default;
+		nint exc = default;
 		// One pointer slot per native parameter; the buffer lives on the stack and is valid only
 		// for the duration of this call.
-		nint* ptr = stackalloc nint[1];
+		nint* args = stackalloc nint[1];
 		// A null options wrapper becomes a zero pointer rather than throwing, so the native side
 		// receives null.
-		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(gameOptions);
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(gameOptions);
 		// The returned object pointer is unused because the native method returns void.
-		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerControl.NativeMethodInfoPtr_RpcSyncSettings_Public_Void_GameOptionsData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IL2CPP.il2cpp_runtime_invoke(PlayerControl.NativeMethodInfoPtr_RpcSyncSettings_Public_Void_GameOptionsData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 	/// <summary>
 	/// Passes the whole array of player records as a single native array pointer, not as separate
@@ -59,12 +59,12 @@ public partial class PlayerControl : InnerNet.InnerNetObject
 	public unsafe void RpcSetInfected(Il2CppReferenceArray<GameData.PlayerInfo> infected)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint intPtr = default;
-		nint* ptr = stackalloc nint[1];
+		nint exc = default;
+		nint* args = stackalloc nint[1];
 		// The wrapper's native array is handed over directly; a null array becomes a zero pointer.
-		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(infected);
-		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerControl.NativeMethodInfoPtr_RpcSetInfected_Public_Void_ArrayOf_PlayerInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(infected);
+		IL2CPP.il2cpp_runtime_invoke(PlayerControl.NativeMethodInfoPtr_RpcSetInfected_Public_Void_ArrayOf_PlayerInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 	/// <summary>
 	/// Converts the managed string to a native string before the call; the native method receives
@@ -75,13 +75,13 @@ public partial class PlayerControl : InnerNet.InnerNetObject
 	public unsafe void CmdCheckName(string name)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint intPtr = default;
-		nint* ptr = stackalloc nint[1];
+		nint exc = default;
+		nint* args = stackalloc nint[1];
 		// The converted string is a new native object; a null managed string is passed as a zero
 		// pointer.
-		ptr[0] = IL2CPP.ManagedStringToIl2Cpp(name);
-		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerControl.NativeMethodInfoPtr_CmdCheckName_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		args[0] = IL2CPP.ManagedStringToIl2Cpp(name);
+		IL2CPP.il2cpp_runtime_invoke(PlayerControl.NativeMethodInfoPtr_CmdCheckName_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 	/// <summary>
 	/// Same string marshalling as CmdCheckName, but routed to the native RpcSetName entry.
@@ -91,11 +91,11 @@ public partial class PlayerControl : InnerNet.InnerNetObject
 	public unsafe void RpcSetName(string name)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint intPtr = default;
-		nint* ptr = stackalloc nint[1];
-		ptr[0] = IL2CPP.ManagedStringToIl2Cpp(name);
-		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerControl.NativeMethodInfoPtr_RpcSetName_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		nint exc = default;
+		nint* args = stackalloc nint[1];
+		args[0] = IL2CPP.ManagedStringToIl2Cpp(name);
+		IL2CPP.il2cpp_runtime_invoke(PlayerControl.NativeMethodInfoPtr_RpcSetName_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 	/// <summary>
 	/// Returns the native boolean result; the value is read from the boxed object the runtime
@@ -106,15 +106,15 @@ public partial class PlayerControl : InnerNet.InnerNetObject
 	public unsafe bool RpcSendChat(string chatText)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint intPtr = default;
-		nint* ptr = stackalloc nint[1];
-		ptr[0] = IL2CPP.ManagedStringToIl2Cpp(chatText);
-		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerControl.NativeMethodInfoPtr_RpcSendChat_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		nint exc = default;
+		nint* args = stackalloc nint[1];
+		args[0] = IL2CPP.ManagedStringToIl2Cpp(chatText);
+		nint result = IL2CPP.il2cpp_runtime_invoke(PlayerControl.NativeMethodInfoPtr_RpcSendChat_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native result is a boxed bool, so it is unboxed and dereferenced; if the invoke
 		// threw, the line before has already raised, so this is never reached with a failed
 		// result.
-		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 	}
 	/// <summary>
 	/// Two native parameters: the text first, then the quick chat data, in the order the native
@@ -125,16 +125,16 @@ public partial class PlayerControl : InnerNet.InnerNetObject
 	public unsafe bool RpcSendQuickChat(string chatText, QuickChatNetData chatData)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint intPtr = default;
+		nint exc = default;
 		// Slot order must match the native parameter order; swapping the two would pass a string
 		// where an object is expected.
-		nint* ptr = stackalloc nint[2];
-		ptr[0] = IL2CPP.ManagedStringToIl2Cpp(chatText);
+		nint* args = stackalloc nint[2];
+		args[0] = IL2CPP.ManagedStringToIl2Cpp(chatText);
 		// Null quick chat data is passed through as a zero pointer.
-		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(chatData);
-		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerControl.NativeMethodInfoPtr_RpcSendQuickChat_Public_Boolean_String_QuickChatNetData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
+		args[1] = IL2CPP.Il2CppObjectBaseToPtr(chatData);
+		nint result = IL2CPP.il2cpp_runtime_invoke(PlayerControl.NativeMethodInfoPtr_RpcSendQuickChat_Public_Boolean_String_QuickChatNetData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 	}
 	/// <summary>
 	/// Forwards the player record of the body to report; a null record becomes a zero pointer.
@@ -144,11 +144,11 @@ public partial class PlayerControl : InnerNet.InnerNetObject
 	public unsafe void CmdReportDeadBody(GameData.PlayerInfo target)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint intPtr = default;
-		nint* ptr = stackalloc nint[1];
-		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(target);
-		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerControl.NativeMethodInfoPtr_CmdReportDeadBody_Public_Void_PlayerInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		nint exc = default;
+		nint* args = stackalloc nint[1];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(target);
+		IL2CPP.il2cpp_runtime_invoke(PlayerControl.NativeMethodInfoPtr_CmdReportDeadBody_Public_Void_PlayerInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 	/// <summary>
 	/// Forwards the player record to the native meeting start; null is passed through as a zero
@@ -159,11 +159,11 @@ public partial class PlayerControl : InnerNet.InnerNetObject
 	public unsafe void RpcStartMeeting(GameData.PlayerInfo info)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint intPtr = default;
-		nint* ptr = stackalloc nint[1];
-		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(info);
-		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerControl.NativeMethodInfoPtr_RpcStartMeeting_Public_Void_PlayerInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		nint exc = default;
+		nint* args = stackalloc nint[1];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(info);
+		IL2CPP.il2cpp_runtime_invoke(PlayerControl.NativeMethodInfoPtr_RpcStartMeeting_Public_Void_PlayerInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 	/// <summary>
 	/// The target is another player object, converted with the null-tolerant call, so a null target
@@ -174,11 +174,11 @@ public partial class PlayerControl : InnerNet.InnerNetObject
 	public unsafe void RpcMurderPlayer(PlayerControl target)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint intPtr = default;
-		nint* ptr = stackalloc nint[1];
-		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(target);
-		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerControl.NativeMethodInfoPtr_RpcMurderPlayer_Public_Void_PlayerControl_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		nint exc = default;
+		nint* args = stackalloc nint[1];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(target);
+		IL2CPP.il2cpp_runtime_invoke(PlayerControl.NativeMethodInfoPtr_RpcMurderPlayer_Public_Void_PlayerControl_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 	/// <summary>
 	/// Read-only wrapper; each read calls into the native getter, so the value is never cached on
@@ -191,12 +191,12 @@ public partial class PlayerControl : InnerNet.InnerNetObject
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint intPtr = default;
-			nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerControl.NativeMethodInfoPtr_get_CanMove_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			nint exc = default;
+			nint result = IL2CPP.il2cpp_runtime_invoke(PlayerControl.NativeMethodInfoPtr_get_CanMove_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Unboxes the returned bool; reading it is valid only because any exception was raised
 			// on the line above.
-			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 	/// <summary>
@@ -210,11 +210,11 @@ public partial class PlayerControl : InnerNet.InnerNetObject
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint intPtr = default;
-			nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerControl.NativeMethodInfoPtr_get_Data_Public_PlayerInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			nint exc = default;
+			nint result = IL2CPP.il2cpp_runtime_invoke(PlayerControl.NativeMethodInfoPtr_get_Data_Public_PlayerInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A zero native pointer maps to null instead of a wrapper around an invalid address.
-			return (intPtr2 != 0) ? new GameData.PlayerInfo(intPtr2) : null;
+			return (result != 0) ? new GameData.PlayerInfo(result) : null;
 		}
 	}
 	/// <summary>
@@ -227,10 +227,10 @@ public partial class PlayerControl : InnerNet.InnerNetObject
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint intPtr = default;
-			nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerControl.NativeMethodInfoPtr_get_MyRend_Public_SpriteRenderer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return (intPtr2 != 0) ? new SpriteRenderer(intPtr2) : null;
+			nint exc = default;
+			nint result = IL2CPP.il2cpp_runtime_invoke(PlayerControl.NativeMethodInfoPtr_get_MyRend_Public_SpriteRenderer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return (result != 0) ? new SpriteRenderer(result) : null;
 		}
 	}
 	/// <summary>
@@ -242,10 +242,10 @@ public partial class PlayerControl : InnerNet.InnerNetObject
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint intPtr = default;
-			nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerControl.NativeMethodInfoPtr_get_MyAnim_Public_SpriteAnim_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return (intPtr2 != 0) ? new SpriteAnim(intPtr2) : null;
+			nint exc = default;
+			nint result = IL2CPP.il2cpp_runtime_invoke(PlayerControl.NativeMethodInfoPtr_get_MyAnim_Public_SpriteAnim_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return (result != 0) ? new SpriteAnim(result) : null;
 		}
 	}
 	/// <summary>
@@ -258,10 +258,10 @@ public partial class PlayerControl : InnerNet.InnerNetObject
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint intPtr = default;
-			nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerControl.NativeMethodInfoPtr_get_Visible_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			nint exc = default;
+			nint result = IL2CPP.il2cpp_runtime_invoke(PlayerControl.NativeMethodInfoPtr_get_Visible_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 	/// <summary>
@@ -273,9 +273,9 @@ public partial class PlayerControl : InnerNet.InnerNetObject
 	public unsafe void Awake()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint intPtr = default;
-		IL2CPP.il2cpp_runtime_invoke(PlayerControl.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		nint exc = default;
+		IL2CPP.il2cpp_runtime_invoke(PlayerControl.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	/// <summary>
