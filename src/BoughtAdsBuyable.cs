@@ -16,12 +16,11 @@ public class BoughtAdsBuyable : UnityEngine.Object
         {
             // Only the non-null conversion matters here; its result is unused.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr num = default(IntPtr);
-            IntPtr* ptr = null;
+            IntPtr exc = default(IntPtr);
             // Resolves the override on the object's runtime class first, so a subclass's ProdId
             // runs instead of this class's.
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ProdId_Public_Virtual_Final_New_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ProdId_Public_Virtual_Final_New_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native string is copied into a managed string before it is returned.
             return IL2CPP.Il2CppStringToManaged(value);
         }
@@ -41,10 +40,9 @@ public class BoughtAdsBuyable : UnityEngine.Object
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 488290, XrefRangeEnd = 488293, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe BoughtAdsBuyable() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BoughtAdsBuyable>.NativeClassPtr))
     {
-        IntPtr num = default(IntPtr);
-        IntPtr* ptr = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
-        Il2CppException.RaiseExceptionIfNecessary(num);
+        IntPtr exc = default(IntPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     /// <summary>

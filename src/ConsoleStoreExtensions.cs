@@ -13,12 +13,11 @@ public class ConsoleStoreExtensions : Il2CppSystem.Object
     public unsafe T GetExtension<T>()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr num = default(IntPtr);
-        IntPtr* ptr = null;
+        IntPtr exc = default(IntPtr);
         // Dispatches virtually on the runtime class with no arguments, through the method inflated
-        // for T. num carries any native exception out.
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoStoreGeneric_GetExtension_Public_Virtual_Final_New_T_0<T>.Pointer), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
-        Il2CppException.RaiseExceptionIfNecessary(num);
+        // for T. exc carries any native exception out.
+        IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoStoreGeneric_GetExtension_Public_Virtual_Final_New_T_0<T>.Pointer), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
         // il2cpp_runtime_invoke returns value types boxed; the final flag tells the conversion to
         // expect that.
         return IL2CPP.PointerToValueGeneric<T>(value, false, true);
@@ -27,10 +26,9 @@ public class ConsoleStoreExtensions : Il2CppSystem.Object
     [CallerCount(2150)]
     public unsafe ConsoleStoreExtensions() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ConsoleStoreExtensions>.NativeClassPtr))
     {
-        IntPtr num = default(IntPtr);
-        IntPtr* ptr = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
-        Il2CppException.RaiseExceptionIfNecessary(num);
+        IntPtr exc = default(IntPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     static ConsoleStoreExtensions()

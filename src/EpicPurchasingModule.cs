@@ -14,10 +14,9 @@ public class EpicPurchasingModule : Il2CppSystem.Object
     [CallerCount(2150)]
     public unsafe EpicPurchasingModule() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EpicPurchasingModule>.NativeClassPtr))
     {
-        IntPtr num = default(IntPtr);
-        IntPtr* ptr = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
-        Il2CppException.RaiseExceptionIfNecessary(num);
+        IntPtr exc = default(IntPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     static EpicPurchasingModule()

@@ -85,13 +85,12 @@ public class ServerListButton : PoolableBehavior
     [CallerCount(9)]
     public unsafe ServerListButton() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ServerListButton>.NativeClassPtr))
     {
-        // The native constructor takes no arguments, so the argument array is null. num receives
+        // The native constructor takes no arguments, so the argument array is null. exc receives
         // any exception the native call raises.
-        IntPtr num = default(IntPtr);
-        IntPtr* ptr = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+        IntPtr exc = default(IntPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
         // Rethrows a native exception from the constructor as a managed one.
-        Il2CppException.RaiseExceptionIfNecessary(num);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     /// <summary>

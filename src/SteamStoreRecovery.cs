@@ -14,10 +14,9 @@ public class SteamStoreRecovery : MonoBehaviour
     [CallerCount(112)]
     public unsafe SteamStoreRecovery() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SteamStoreRecovery>.NativeClassPtr))
     {
-        IntPtr num = default(IntPtr);
-        IntPtr* ptr = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
-        Il2CppException.RaiseExceptionIfNecessary(num);
+        IntPtr exc = default(IntPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     /// <summary>

@@ -11,11 +11,11 @@ public class ToggleOption : OptionBehaviour
     public unsafe void OnEnable()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr intPtr = IntPtr.Zero;
-        // If the native call throws, its exception lands in intPtr. The next line rethrows it as a
-        // managed exception, and intPtr stays zero on success.
-        IL2CPP.il2cpp_runtime_invoke(ToggleOption.NativeMethodInfoPtr_OnEnable_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        IntPtr exc = IntPtr.Zero;
+        // If the native call throws, its exception lands in exc. The next line rethrows it as a
+        // managed exception, and exc stays zero on success.
+        IL2CPP.il2cpp_runtime_invoke(ToggleOption.NativeMethodInfoPtr_OnEnable_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CallerCount(0)]
@@ -23,9 +23,9 @@ public class ToggleOption : OptionBehaviour
     public unsafe void FixedUpdate()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr intPtr = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(ToggleOption.NativeMethodInfoPtr_FixedUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        IntPtr exc = IntPtr.Zero;
+        IL2CPP.il2cpp_runtime_invoke(ToggleOption.NativeMethodInfoPtr_FixedUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CallerCount(0)]
@@ -33,9 +33,9 @@ public class ToggleOption : OptionBehaviour
     public unsafe void Toggle()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr intPtr = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(ToggleOption.NativeMethodInfoPtr_Toggle_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        IntPtr exc = IntPtr.Zero;
+        IL2CPP.il2cpp_runtime_invoke(ToggleOption.NativeMethodInfoPtr_Toggle_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CallerCount(0)]
@@ -43,14 +43,14 @@ public class ToggleOption : OptionBehaviour
     public unsafe bool GetBool()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr intPtr = IntPtr.Zero;
+        IntPtr exc = IntPtr.Zero;
         // GetBool looks up the override on the runtime object's own class, so a subclass override
         // is the one called. The other methods call this class's method directly.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ToggleOption.NativeMethodInfoPtr_GetBool_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ToggleOption.NativeMethodInfoPtr_GetBool_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
         // The runtime hands back the bool boxed, so it is unboxed and the first byte is read as
         // the result.
-        return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+        return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
     }
 
     public unsafe TextMeshPro TitleText
@@ -103,9 +103,9 @@ public class ToggleOption : OptionBehaviour
     [CallerCount(9)]
     public unsafe ToggleOption() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ToggleOption>.NativeClassPtr))
     {
-        IntPtr intPtr = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(ToggleOption.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        IntPtr exc = IntPtr.Zero;
+        IL2CPP.il2cpp_runtime_invoke(ToggleOption.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     static ToggleOption()

@@ -18,10 +18,9 @@ namespace GameCore
         [CallerCount(112)]
         public unsafe AccountPicker() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AccountPicker>.NativeClassPtr))
         {
-            IntPtr intPtr = default(IntPtr);
-            void* ptr = null;
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(AccountPicker.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr exc = default(IntPtr);
+            IL2CPP.il2cpp_runtime_invoke(AccountPicker.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         static AccountPicker()

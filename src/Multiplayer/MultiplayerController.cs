@@ -16,14 +16,13 @@ namespace Multiplayer
         {
             // Throws before any native call if this wrapper no longer points at a native object.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
-            void* ptr = null;
+            IntPtr exc = default(IntPtr);
             // The method is resolved on the object's runtime class, so an override in a derived
             // native class runs instead. No arguments are passed.
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MultiplayerController.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            // A native exception comes back through intPtr and is rethrown here as a managed
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MultiplayerController.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            // A native exception comes back through exc and is rethrown here as a managed
             // exception.
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         /// <summary>
@@ -33,10 +32,9 @@ namespace Multiplayer
         [CallerCount(2150)]
         public unsafe MultiplayerController() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MultiplayerController>.NativeClassPtr))
         {
-            IntPtr intPtr = default(IntPtr);
-            void* ptr = null;
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(MultiplayerController.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr exc = default(IntPtr);
+            IL2CPP.il2cpp_runtime_invoke(MultiplayerController.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         static MultiplayerController()

@@ -16,14 +16,13 @@ namespace Multiplayer
         {
             // Throws before invoking anything if this wrapper has no native object behind it.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
-            void* ptr = null;
+            IntPtr exc = default(IntPtr);
             // The lookup goes through the object's runtime class, so a derived native class's
             // override is the one that runs. The call takes no arguments.
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MultiplayerSessionController.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MultiplayerSessionController.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             // The exception slot is filled by the native call on failure, and this turns it into a
             // managed exception.
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         /// <summary>
@@ -33,10 +32,9 @@ namespace Multiplayer
         [CallerCount(2150)]
         public unsafe MultiplayerSessionController() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MultiplayerSessionController>.NativeClassPtr))
         {
-            IntPtr intPtr = default(IntPtr);
-            void* ptr = null;
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(MultiplayerSessionController.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr exc = default(IntPtr);
+            IL2CPP.il2cpp_runtime_invoke(MultiplayerSessionController.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         static MultiplayerSessionController()
