@@ -14,26 +14,24 @@ public class Rotater : MonoBehaviour
     [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 497978, XrefRangeEnd = 497981, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe void Update()
     {
-        IntPtr ptr = IntPtr.Zero;
-        IntPtr ptr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr* argsPtr = null;
+        IntPtr exc = IntPtr.Zero;
+        IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // The native update takes no arguments, so a null argument array is passed; any native
-        // exception comes back through ptr, not as a thrown managed one.
-        IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, ptr2, (void**) argsPtr, ref ptr);
+        // exception comes back through exc, not as a thrown managed one.
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, instance, null, ref exc);
         // Rethrows a native exception as a managed one; without this call a native failure would
         // pass silently.
-        Il2CppException.RaiseExceptionIfNecessary(ptr);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
     // Constructors
     [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 497981, XrefRangeEnd = 497982, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe Rotater() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Rotater>.NativeClassPtr))
     {
-        IntPtr ptr = IntPtr.Zero;
-        IntPtr ptr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr* argsPtr = null;
-        IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ptr2, (void**) argsPtr, ref ptr);
-        Il2CppException.RaiseExceptionIfNecessary(ptr);
+        IntPtr exc = IntPtr.Zero;
+        IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, instance, null, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     static Rotater()
@@ -74,14 +72,14 @@ public class Rotater : MonoBehaviour
     {
         get
         {
-            IntPtr ptr = (IntPtr)((byte*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + ((int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DegreesPerSecond));
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DegreesPerSecond);
             // Reads the float straight from native memory at the field's offset, so the value is
             // always the live native one and nothing is cached on the managed side.
-            return *((float*) ptr);
+            return *(float*) fieldAddress;
         }
         set
         {
-            *((float*) (((byte*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this))) + ((int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DegreesPerSecond)))) = value;
+            *(float*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DegreesPerSecond)) = value;
         }
     }
 }

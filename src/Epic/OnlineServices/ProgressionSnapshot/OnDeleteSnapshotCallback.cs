@@ -28,11 +28,11 @@ public sealed class OnDeleteSnapshotCallback : Il2CppSystem.MulticastDelegate
 		IntPtr exc = default(IntPtr);
 		// One pointer slot per parameter, in declaration order; the native invoke reads its
 		// arguments from this array.
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*(IntPtr*)((long)ptr + (nint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(data);
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(data);
 		// Resolved on the object's runtime class, so a native override is the method actually
 		// called.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_DeleteSnapshotCallbackInfo_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_DeleteSnapshotCallbackInfo_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 		// A native exception is only reported through exc, so it must be rethrown here or it would
 		// be lost.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -44,14 +44,14 @@ public sealed class OnDeleteSnapshotCallback : Il2CppSystem.MulticastDelegate
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		// Slot order must match the native signature: data, then callback, then object.
-		IntPtr* ptr = stackalloc IntPtr[3];
-		*(IntPtr*)((long)ptr + (nint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(data);
-		*(IntPtr*)((long)ptr + (nint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(callback);
-		*(IntPtr*)((long)ptr + (nint)2 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(@object);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_DeleteSnapshotCallbackInfo_AsyncCallback_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IntPtr* args = stackalloc IntPtr[3];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(data);
+		args[1] = IL2CPP.Il2CppObjectBaseToPtr(callback);
+		args[2] = IL2CPP.Il2CppObjectBaseToPtr(@object);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_DeleteSnapshotCallbackInfo_AsyncCallback_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// A zero result becomes null instead of a wrapper around no object.
-		return (!(intPtr == IntPtr.Zero)) ? new Il2CppSystem.IAsyncResult(intPtr) : null;
+		return (result != IntPtr.Zero) ? new Il2CppSystem.IAsyncResult(result) : null;
 	}
 
 	[CallerCount(10)]
@@ -59,9 +59,9 @@ public sealed class OnDeleteSnapshotCallback : Il2CppSystem.MulticastDelegate
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*(IntPtr*)((long)ptr + (nint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(result);
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -27,9 +27,9 @@ public sealed class OnDeleteSnapshotCallbackInternal : Il2CppSystem.MulticastDel
 		IntPtr exc = default(IntPtr);
 		// The single slot carries the async handle; only this wrapper, not result, is checked for
 		// null.
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*(IntPtr*)((long)ptr + (nint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(result);
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 		// Rethrows a native exception captured in exc; without this the failure would pass
 		// silently.
 		Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -21,37 +21,36 @@ namespace Epic.OnlineServices.ProgressionSnapshot
         {
             // Throws when this wrapper has no native object, before any argument buffer is built.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exc = default(IntPtr);
             // Native argument array with one pointer-sized slot per parameter; a null managed
             // argument is passed as a zero pointer.
-            void* ptr = stackalloc void*[1 * (sizeof(IntPtr))];
-            *(IntPtr*)(checked(unchecked((nuint)ptr) + (ulong)0u * (ulong)(nuint)(sizeof(IntPtr)))) = ((data != null) ? IL2CPP.Il2CppObjectBaseToPtr(data) : default(IntPtr));
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(data);
             // The method is resolved as virtual against this instance, so the delegate's own
             // native implementation is what runs.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_SubmitSnapshotCallbackInfo_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_SubmitSnapshotCallbackInfo_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             
-            // A native exception comes back through intPtr rather than unwinding, so it is
+            // A native exception comes back through exc rather than unwinding, so it is
             // rethrown here as a managed exception.
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         [CallerCount(13)]
         public unsafe Il2CppSystem.IAsyncResult BeginInvoke(SubmitSnapshotCallbackInfo data, Il2CppSystem.AsyncCallback callback, Il2CppSystem.Object @object) 
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exc = default(IntPtr);
             // Three slots, in the native parameter order: data, callback, state object.
-            void* ptr = stackalloc void*[3 * (sizeof(IntPtr))];
-            *(IntPtr*)(checked(unchecked((nuint)ptr) + (ulong)0u * (ulong)(nuint)(sizeof(IntPtr)))) = ((data != null) ? IL2CPP.Il2CppObjectBaseToPtr(data) : default(IntPtr));
-            *(IntPtr*)(checked(unchecked((nuint)ptr) + (ulong)1u * (ulong)(nuint)(sizeof(IntPtr)))) = ((callback != null) ? IL2CPP.Il2CppObjectBaseToPtr(callback) : default(IntPtr));
-            *(IntPtr*)(checked(unchecked((nuint)ptr) + (ulong)2u * (ulong)(nuint)(sizeof(IntPtr)))) = ((@object != null) ? IL2CPP.Il2CppObjectBaseToPtr(@object) : default(IntPtr));
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_SubmitSnapshotCallbackInfo_AsyncCallback_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IntPtr* args = stackalloc IntPtr[3];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(data);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(callback);
+            args[2] = IL2CPP.Il2CppObjectBaseToPtr(@object);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_SubmitSnapshotCallbackInfo_AsyncCallback_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            IntPtr intPtr3 = intPtr2;
+            Il2CppException.RaiseExceptionIfNecessary(exc);
             // A zero native result maps to null; otherwise the pointer is wrapped without copying
             // the object.
-            return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.IAsyncResult(intPtr3);
+            return (result == IntPtr.Zero) ? null : new Il2CppSystem.IAsyncResult(result);
             
         }
         
@@ -59,12 +58,12 @@ namespace Epic.OnlineServices.ProgressionSnapshot
         public unsafe void EndInvoke(Il2CppSystem.IAsyncResult result) 
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
-            void* ptr = stackalloc void*[1 * (sizeof(IntPtr))];
-            *(IntPtr*)(checked(unchecked((nuint)ptr) + (ulong)0u * (ulong)(nuint)(sizeof(IntPtr)))) = ((result != null) ? IL2CPP.Il2CppObjectBaseToPtr(result) : default(IntPtr));
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IntPtr exc = default(IntPtr);
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         /// <summary>

@@ -23,14 +23,14 @@ namespace Epic.OnlineServices.ProgressionSnapshot
         public unsafe void EndInvoke(Il2CppSystem.IAsyncResult result) 
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
-            void* ptr = stackalloc void*[1 * (sizeof(IntPtr))];
-            *(IntPtr*)(checked(unchecked((nuint)ptr) + (ulong)0u * (ulong)(nuint)(sizeof(IntPtr)))) = ((result != null) ? IL2CPP.Il2CppObjectBaseToPtr(result) : default(IntPtr));
-            // Any failure is reported through intPtr and rethrown on the next line, not thrown by
+            IntPtr exc = default(IntPtr);
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
+            // Any failure is reported through exc and rethrown on the next line, not thrown by
             // the invoke call itself.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         /// <summary>
