@@ -27,19 +27,18 @@ public abstract class TaskTypesHelpers : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr num;
+			IntPtr value;
 			// Static fields are read by copying the stored object pointer into a local.
-			IL2CPP.il2cpp_field_static_get_value(TaskTypesHelpers.NativeFieldInfoPtr_AllTypes, (void*)(&num));
-			IntPtr num2 = num;
+			IL2CPP.il2cpp_field_static_get_value(TaskTypesHelpers.NativeFieldInfoPtr_AllTypes, (void*)(&value));
 			Il2CppStructArray<TaskTypes> result;
 			// A null native array gives null rather than an empty wrapper.
-			if (num2 == IntPtr.Zero)
+			if (value == IntPtr.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				result = new Il2CppStructArray<TaskTypes>(num2);
+				result = new Il2CppStructArray<TaskTypes>(value);
 			}
 			return result;
 		}

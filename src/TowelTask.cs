@@ -164,17 +164,16 @@ public class TowelTask : NormalPlayerTask
 		{
 			get
 			{
-				IntPtr num;
-				IL2CPP.il2cpp_field_static_get_value(TowelTask.__c.NativeFieldInfoPtr___9, (void*)(&num));
-				IntPtr num2 = num;
+				IntPtr value;
+				IL2CPP.il2cpp_field_static_get_value(TowelTask.__c.NativeFieldInfoPtr___9, (void*)(&value));
 				TowelTask.__c result;
-				if (num2 == IntPtr.Zero)
+				if (value == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = new TowelTask.__c(num2);
+					result = new TowelTask.__c(value);
 				}
 				return result;
 			}
@@ -192,17 +191,16 @@ public class TowelTask : NormalPlayerTask
 		{
 			get
 			{
-				IntPtr num;
-				IL2CPP.il2cpp_field_static_get_value(TowelTask.__c.NativeFieldInfoPtr___9__0_1, (void*)(&num));
-				IntPtr num2 = num;
+				IntPtr value;
+				IL2CPP.il2cpp_field_static_get_value(TowelTask.__c.NativeFieldInfoPtr___9__0_1, (void*)(&value));
 				Il2CppSystem.Func<byte, bool> result;
-				if (num2 == IntPtr.Zero)
+				if (value == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = new Il2CppSystem.Func<byte, bool>(num2);
+					result = new Il2CppSystem.Func<byte, bool>(value);
 				}
 				return result;
 			}
@@ -219,17 +217,16 @@ public class TowelTask : NormalPlayerTask
 		{
 			get
 			{
-				IntPtr num;
-				IL2CPP.il2cpp_field_static_get_value(TowelTask.__c.NativeFieldInfoPtr___9__1_0, (void*)(&num));
-				IntPtr num2 = num;
+				IntPtr value;
+				IL2CPP.il2cpp_field_static_get_value(TowelTask.__c.NativeFieldInfoPtr___9__1_0, (void*)(&value));
 				Il2CppSystem.Func<byte, bool> result;
-				if (num2 == IntPtr.Zero)
+				if (value == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = new Il2CppSystem.Func<byte, bool>(num2);
+					result = new Il2CppSystem.Func<byte, bool>(value);
 				}
 				return result;
 			}
